@@ -1,0 +1,11 @@
+using UnityEngine;
+
+
+/// <summary>
+/// PLAYERS holds the two player slots that VSPLAYER uses.
+/// </summary>
+public enum GAMEMODE
+{
+    SINGLEPLAYER,
+    VSPLAYER
+}

@@ -1,0 +1,4 @@
+public interface ITrackableEventHandler
+{
+    void OnTrackableStateChanged(TrackableBehaviour.Status previousStatus, TrackableBehaviour.Status newStatus);
+}

@@ -1,0 +1,4 @@
+public interface ITrackerEventHandler
+{
+    void OnTrackablesUpdated();
+}

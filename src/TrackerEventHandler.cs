@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class TrackerEventHandler : MonoBehaviour, ITrackerEventHandler
+{
+    void Start()
+    {
+    }
+
+    public void OnTrackablesUpdated()
+    {
+    }
+}
