@@ -22,6 +22,7 @@ public class CAchievements : MonoBehaviour
 
 	void Start()
 	{
+		GameCenterManager.achievementMetadataLoaded += HandleAchievementMetadataLoaded;
 	}
 
     public void ReportAchievement(string ID, float percent)

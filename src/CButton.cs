@@ -341,6 +341,14 @@ public partial class CButton : MonoBehaviour
         } 
     }
 
+    /// <summary>
+    /// Turns the button's collider, and with it the taps it takes, on or off.
+    /// </summary>
+    public void SetColliding(bool bColliding)
+    {
+        GetComponent<Collider>().enabled = bColliding;
+    }
+
     public CButton.BTN_TYPE ButtonType
     {
         set 

@@ -54,5 +54,6 @@ public class CHighScoreList : MonoBehaviour
 
     public void HideHighScores()
     {
+        gameObject.SetActive(false);
     }
 }

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Mirrors CPanel but is keyed to CIGMenuManager.PANEL_TYPE, and it has no toggle array.
+/// Mirrors CPanel but is keyed to MENUS, and it has no toggle array.
 /// </summary>
 public class CIGPanel : MonoBehaviour
 {
@@ -17,32 +17,38 @@ public class CIGPanel : MonoBehaviour
         SCALE_OUT
     }
 
-    private CIGMenuManager.PANEL_TYPE m_ePanelType;
-    public CIGMenuManager.PANEL_TYPE m_eParentPanelType;
+    private MENUS m_ePanelType;
+    public MENUS m_eParentPanelType;
     public CIGSlider[] m_aSliders;
-    public CIGButton[] m_aButtons;
+    public CButton[] m_aButtons;
     public CIGPlane[] m_aPlanes;
 
-    public CIGMenuManager.PANEL_TYPE PanelType
+    public MENUS PanelType
     {
-        set {}
+        get { return m_ePanelType; }
+        set { m_ePanelType = value; }
     }
 
-    public CIGMenuManager.PANEL_TYPE ParentPanelType
+    public MENUS ParentPanelType
     {
         set {}
     }
 
     public void Init()
     {
+        m_aButtons = GetComponentsInChildren<CButton>();
     }
 
     public void MoveOutOfView()
     {
+        foreach (CButton btn in m_aButtons)
+            btn.ButtonState = CButton.BTN_STATE.OFF_SCREEN;
     }
 
     public void MoveIntoView()
     {
+        foreach (CButton btn in m_aButtons)
+            btn.ButtonState = CButton.BTN_STATE.ON_SCREEN;
     }
 
     public void AnimComplete(EZAnimation anim)

@@ -26,7 +26,8 @@ public class CPanel : MonoBehaviour
 
     public CMenuManager.PANEL_TYPE PanelType
     {
-        set {}
+        get { return m_ePanelType; }
+        set { m_ePanelType = value; }
     }
 
     public CMenuManager.PANEL_TYPE ParentPanelType
@@ -36,14 +37,19 @@ public class CPanel : MonoBehaviour
 
     public void Init()
     {
+        m_aButtons = GetComponentsInChildren<CButton>();
     }
 
     public void MoveOutOfView()
     {
+        foreach (CButton btn in m_aButtons)
+            btn.ButtonState = CButton.BTN_STATE.OFF_SCREEN;
     }
 
     public void MoveIntoView()
     {
+        foreach (CButton btn in m_aButtons)
+            btn.ButtonState = CButton.BTN_STATE.ON_SCREEN;
     }
 
     /// <summary>

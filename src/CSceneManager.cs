@@ -5,6 +5,11 @@ using UnityEngine;
 public class CSceneManager : MonoBehaviour
 {
     private static CSceneManager m_Instance;
+
+    public static CSceneManager Instance
+    {
+        get { return m_Instance; }
+    }
     
     /// <summary>
     /// Buttons map modes as follows: SkeeBall sets ARMODE, Bowling sets BLITZ and TrickShot sets
@@ -43,21 +48,44 @@ public class CSceneManager : MonoBehaviour
 
     private GameType m_eGameType;
     
+    /// <summary>
+    /// Finds the managers, keeps one zone root per ZONES value (the children named after it),
+    /// loads the front end and signs the player in to Game Center.
+    /// </summary>
     void Start()
     {
+        m_Instance = this;
+        m_MenuManager = FindObjectOfType<CMenuManager>();
+        m_IGMenuManager = FindObjectOfType<CIGMenuManager>();
+        m_AudioManager = FindObjectOfType<CAudioManager>();
+        m_MenuManager.Init();
+
+        m_aZones = new GameObject[(int)ZONES.COUNT];
+        for (int i = 0; i < m_aZones.Length; i++)
+        {
+            m_aZones[i] = transform.FindChild(((ZONES)i).ToString()).gameObject;
+            m_aZones[i].SetActive(false);
+        }
+        LoadZone(ZONES.FRONTEND_MENU);
+
+        GameCenterManager.playerAuthenticated += PlayerAuthenticatedHandler;
+        GameCenterBinding.authenticateLocalPlayer();
     }
 
     public ZONES ActiveZone
     { 
-    	set{} 
+    	get { return m_eActiveZone; }
+    	set { m_eActiveZone = value; }
     }
     public static bool Paused
     { 
-    	set{} 
+    	get { return m_bPaused; }
+    	set { m_bPaused = value; }
     }
     public GameType ActiveGameType
     { 
-    	set{} 
+    	get { return m_eGameType; }
+    	set { m_eGameType = value; }
     }
 
     public void PostScoreToLeaderboard (int score)
@@ -66,6 +94,7 @@ public class CSceneManager : MonoBehaviour
 
     private void PlayerAuthenticatedHandler()
     {
+        StartCoroutine(GetAchievements());
     }
 
     private void categoriesLoadedHandler()
@@ -94,6 +123,8 @@ public class CSceneManager : MonoBehaviour
 
     public void CreateZone(ZONES eZone)
     {
+        m_aZones[(int)eZone].SetActive(true);
+        ActiveZone = eZone;
     }
 
     void FixedUpdate ()
@@ -109,20 +140,37 @@ public class CSceneManager : MonoBehaviour
     {
     }
 
+    /// <summary>
+    /// Hides the active zone's root and shows eZone's.
+    /// </summary>
     public void LoadZone( ZONES eZone )
     {
+        m_aZones[(int)m_eActiveZone].SetActive(false);
+        CreateZone(eZone);
+        ZoneSetup(eZone);
     }
 
+    /// <summary>
+    /// Back at the front end, its FRONTEND panel comes into view again.
+    /// </summary>
     void ZoneSetup(ZONES eZone)
     {
+        if (eZone == ZONES.FRONTEND_MENU)
+            m_MenuManager.SwapPanels(CMenuManager.PANEL_TYPE.FRONTEND);
     }
 
+    /// <summary>
+    /// Time.timeScale 0 stops game time, and with it every WaitForSeconds.
+    /// </summary>
     public void PauseGame(bool bPause)
     {
+        Paused = bPause;
+        Time.timeScale = bPause ? 0.0f : 1.0f;
     }
 
     public void UnpauseForNewGame()
     {
+        PauseGame(false);
     }
 
     public void ResetDefaultCamera()

@@ -1,0 +1,6 @@
+public class CCubeHelper
+{
+    public enum eChainDirection
+    {
+    }
+}
