@@ -5,6 +5,7 @@
 //   video:ZONE        starts CButton.PlayVideo(ZONE) as a coroutine
 //   achievements:ID,ID  the achievements that the Game Center stand-in holds
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using UnityEngine;
 
@@ -26,7 +27,7 @@ public static class Program
                 btn.StartCoroutine(btn.PlayVideo((ZONES)Enum.Parse(typeof(ZONES), szValue)));
             }
             else if (arg.StartsWith("achievements:"))
-                GameCenterBinding.Achievements = new System.Collections.Generic.List<string>(szValue.Split(',', StringSplitOptions.RemoveEmptyEntries));
+                GameCenterBinding.Achievements = new List<string>(szValue.Split(',', StringSplitOptions.RemoveEmptyEntries));
             else if (!SceneBuilder.Tap(scene, arg))
                 Console.WriteLine(arg + ": no such button on screen");
             Console.WriteLine(arg + ": " + State(scene));

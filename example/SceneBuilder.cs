@@ -7,7 +7,7 @@ using UnityEngine;
 public static class SceneBuilder
 {
     // The buttons of each panel, named as in CButton's table.
-    static readonly Dictionary<string, string[]> s_Panels = new Dictionary<string, string[]>
+    static readonly Dictionary<string, string[]> m_Panels = new Dictionary<string, string[]>
     {
         { "FRONTEND", new[] { "Play_Btn", "Options_Btn", "Credits_Btn", "HowToPlay_Btn", "Arcade_Btn", "Zen_Btn", "Puzzle_Btn",
             "ARCADE_Play_Btn", "ZEN_Play_Btn", "PUZZLE_Play_Btn", "SkeeBall_Btn", "BowlingBall_Btn", "TrickShot_Btn" } },
@@ -17,7 +17,7 @@ public static class SceneBuilder
     };
 
     // The buttons of each in-game menu.
-    static readonly Dictionary<string, string[]> s_Menus = new Dictionary<string, string[]>
+    static readonly Dictionary<string, string[]> m_Menus = new Dictionary<string, string[]>
     {
         { "SKEEBALL", new[] { "PauseMenu_Btn", "Quit_Btn" } },
         { "FRONTEND", new[] { "Continue_Btn", "MainMenu_Btn", "PauseMenuContinue_Btn", "PauseMenuMainMenu_Btn", "PauseMenuOptions_Btn",
@@ -25,7 +25,7 @@ public static class SceneBuilder
         { "PAUSE", new[] { "QuitYes_Btn", "QuitNo_Btn" } },
     };
 
-    static readonly string[] s_Confirm = { "Play_Btn", "ARCADE_Play_Btn", "ZEN_Play_Btn", "PUZZLE_Play_Btn", "SkeeBall_Btn",
+    static readonly string[] m_aConfirm = { "Play_Btn", "ARCADE_Play_Btn", "ZEN_Play_Btn", "PUZZLE_Play_Btn", "SkeeBall_Btn",
         "BowlingBall_Btn", "TrickShot_Btn", "QuitYes_Btn" };
 
     // The scene, not yet active: Host.Activate starts it.
@@ -47,12 +47,12 @@ public static class SceneBuilder
         leaderBoard.AddComponent<HighScoreConfirmButton>();
         leaderBoard.AddComponent<CHighScoreList>();
         for (CMenuManager.PANEL_TYPE eType = 0; eType < CMenuManager.PANEL_TYPE.COUNT; eType++)
-            Panel<CPanel>(menu, eType.ToString(), s_Panels);
+            Panel<CPanel>(menu, eType.ToString(), m_Panels);
 
         GameObject igMenu = Child(scene, "IGMenu");
         igMenu.AddComponent<CIGMenuManager>();
         for (MENUS eMenu = 0; eMenu < MENUS.COUNT; eMenu++)
-            Panel<CIGPanel>(igMenu, eMenu.ToString(), s_Menus);
+            Panel<CIGPanel>(igMenu, eMenu.ToString(), m_Menus);
 
         GameObject audio = Child(scene, "Audio");
         CAudioManager audioManager = audio.AddComponent<CAudioManager>();
@@ -99,7 +99,7 @@ public static class SceneBuilder
             return;
         foreach (string szButton in aNames)
         {
-            CButton.SOUND_TYPE eSound = Array.IndexOf(s_Confirm, szButton) >= 0 ? CButton.SOUND_TYPE.BTN_CONFIRM
+            CButton.SOUND_TYPE eSound = Array.IndexOf(m_aConfirm, szButton) >= 0 ? CButton.SOUND_TYPE.BTN_CONFIRM
                 : szButton.Contains("Back") || szButton == "QuitNo_Btn" ? CButton.SOUND_TYPE.BTN_BACK : CButton.SOUND_TYPE.BTN_SELECT;
             Button(panel, szButton, eSound);
         }

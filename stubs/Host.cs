@@ -11,10 +11,10 @@ public static class Host
 {
     public const float FRAME = 1.0f / 32.0f;
 
-    internal static readonly List<MonoBehaviour> s_Behaviours = new List<MonoBehaviour>();
-    private static readonly List<Routine> s_Routines = new List<Routine>();
-    private static double s_dClock;
-    private static double s_dGameTime;
+    internal static readonly List<MonoBehaviour> m_Behaviours = new List<MonoBehaviour>();
+    private static readonly List<Routine> m_Routines = new List<Routine>();
+    private static double m_dClock;
+    private static double m_dGameTime;
 
     private class Routine
     {
@@ -26,9 +26,9 @@ public static class Host
     // A new scene: nothing of the one before runs or listens any more.
     public static void Reset()
     {
-        s_Behaviours.Clear();
-        s_Routines.Clear();
-        s_dGameTime = 0.0;
+        m_Behaviours.Clear();
+        m_Routines.Clear();
+        m_dGameTime = 0.0;
         Time.timeScale = 1.0f;
         GameCenterManager.Reset();
     }
@@ -43,9 +43,9 @@ public static class Host
     // That many seconds in frames; game time passes at Time.timeScale.
     public static void Wait(float fSeconds)
     {
-        double dEnd = s_dClock + fSeconds;
-        while (s_dClock < dEnd)
-            Frame(Math.Min(FRAME, dEnd - s_dClock));
+        double dEnd = m_dClock + fSeconds;
+        while (m_dClock < dEnd)
+            Frame(Math.Min(FRAME, dEnd - m_dClock));
     }
 
     // A tap reaches a button only while its object is active and its collider is on.
@@ -62,14 +62,14 @@ public static class Host
     {
         Routine routine = new Routine();
         routine.m_Steps = steps;
-        s_Routines.Add(routine);
+        m_Routines.Add(routine);
         Step(routine);
     }
 
     private static void Frame(double dSeconds)
     {
-        s_dClock += dSeconds;
-        s_dGameTime += dSeconds * Time.timeScale;
+        m_dClock += dSeconds;
+        m_dGameTime += dSeconds * Time.timeScale;
         foreach (MonoBehaviour behaviour in Running().Where(b => !b.m_bStarted))
         {
             behaviour.m_bStarted = true;
@@ -77,12 +77,12 @@ public static class Host
         }
         foreach (MonoBehaviour behaviour in Running())
             behaviour.Send("Update");
-        foreach (Routine routine in s_Routines.ToArray())
+        foreach (Routine routine in m_Routines.ToArray())
         {
-            if (!(routine.m_Wait is WaitForEndOfFrame) && s_dGameTime >= routine.m_dResumeAt)
+            if (!(routine.m_Wait is WaitForEndOfFrame) && m_dGameTime >= routine.m_dResumeAt)
                 Step(routine);
         }
-        foreach (Routine routine in s_Routines.ToArray())
+        foreach (Routine routine in m_Routines.ToArray())
         {
             if (routine.m_Wait is WaitForEndOfFrame)
                 Step(routine);
@@ -91,18 +91,18 @@ public static class Host
 
     private static MonoBehaviour[] Running()
     {
-        return s_Behaviours.Where(b => b.enabled && b.gameObject.activeInHierarchy).ToArray();
+        return m_Behaviours.Where(b => b.enabled && b.gameObject.activeInHierarchy).ToArray();
     }
 
     private static void Step(Routine routine)
     {
         if (!routine.m_Steps.MoveNext())
         {
-            s_Routines.Remove(routine);
+            m_Routines.Remove(routine);
             return;
         }
         routine.m_Wait = routine.m_Steps.Current;
         WaitForSeconds wait = routine.m_Wait as WaitForSeconds;
-        routine.m_dResumeAt = s_dGameTime + (wait == null ? 0.0 : wait.m_fSeconds);
+        routine.m_dResumeAt = m_dGameTime + (wait == null ? 0.0 : wait.m_fSeconds);
     }
 }

@@ -15,7 +15,7 @@ namespace UnityEngine
         // The first script of that type on an active object.
         public static T FindObjectOfType<T>() where T : Object
         {
-            foreach (MonoBehaviour behaviour in Host.s_Behaviours)
+            foreach (MonoBehaviour behaviour in Host.m_Behaviours)
             {
                 if (behaviour is T found && behaviour.gameObject.activeInHierarchy)
                     return found;
@@ -135,7 +135,7 @@ namespace UnityEngine
             if (m_bAwake)
                 return;
             m_bAwake = true;
-            Host.s_Behaviours.Add(this);
+            Host.m_Behaviours.Add(this);
             Send("Awake");
         }
 
