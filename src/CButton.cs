@@ -277,12 +277,12 @@ public partial class CButton : MonoBehaviour
 					break;
                 //TRICKSHOT
                 case 23:
-                    CIGMenuManager.Instance.SwapMenu(MENUS.BOWLING);
+                    CIGMenuManager.Instance.SwapMenu(MENUS.TRICKSHOTS);
                     CSceneManager.Instance.PauseGame(false);
 					break;
                 //BOWLING
                 case 24:
-					CIGMenuManager.Instance.SwapMenu(MENUS.TRICKSHOTS);
+					CIGMenuManager.Instance.SwapMenu(MENUS.BOWLING);
                     CSceneManager.Instance.PauseGame(false);
 					break;
                 //SKEEBALL

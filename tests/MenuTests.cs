@@ -138,6 +138,11 @@ public class MenuTests
         Assert.Equal(MENUS.OPTIONS, CIGMenuManager.Instance.m_eActiveMenu);
         Assert.False(CSceneManager.Paused);
 
+        Tap("Play_Btn", "PauseMenu_Btn", "PauseMenuTrickShot_Btn");
+        Assert.Equal(MENUS.TRICKSHOTS, CIGMenuManager.Instance.m_eActiveMenu);
+        Tap("Play_Btn", "PauseMenu_Btn", "PauseMenuBowlingBall_Btn");
+        Assert.Equal(MENUS.BOWLING, CIGMenuManager.Instance.m_eActiveMenu);
+
         Tap("Play_Btn", "PauseMenu_Btn", "PauseMenuMainMenu_Btn");
         Assert.False(CInputManager.Instance.m_bAdvanceInput);
         Assert.Equal(MENUS.FRONTEND, CIGMenuManager.Instance.m_eActiveMenu);
